@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class TextScipt : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+
+    {
+        CanvasGroup.alpha = 1F;
+        text.text = " ";
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}
