@@ -4,6 +4,8 @@ public partial class BasicMove : MonoBehaviour
 {
     public int speed = 3;
     public int sprint = 5;
+    public Transform PlayerTransform;
+    public StaminaBar Stamina;
 
     // Start is called before the first frame update
     void Start()

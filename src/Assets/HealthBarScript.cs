@@ -1,7 +1,11 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 public partial class HealthBar : MonoBehaviour
 {
+    public Slider slider;
+    public float Health = 100F;
+
     public void SetMaxHealth()
     {
         slider.maxValue = 100F;

@@ -1,7 +1,12 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 public partial class StaminaBar : MonoBehaviour
 {
+    public Slider slider;
+    public CanvasGroup Canvasgroup;
+    public float Stamina = 100F;
+
     public void SetMaxStamina()
     {
         slider.maxValue = 100F;

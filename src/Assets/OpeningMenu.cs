@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class HelpMenu : MonoBehaviour
 {
+    public CanvasGroup CanvasGroup;
+
     void Start()
     {
         

@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class TextScipt : MonoBehaviour
 {
+    public CanvasGroup CanvasGroup;
+    public Text text;
+
     // Start is called before the first frame update
     void Start()
 
