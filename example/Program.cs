@@ -1,4 +1,3 @@
-// The Unity editor's part: builds the scene and plays it.
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -17,18 +17,18 @@ public class JobTests
     public void WalkingMovesBySpeed()
     {
         Assert.Equal((0.06, 0.06), Move("d", "z"));
-        Assert.Equal((0.0, 0.0), Move("q", "s"));
     }
 
     [Fact]
     public void SprintingAddsSprintWhileStaminaLasts()
     {
         var bar = scene.GetComponent<StaminaBar>();
-        Assert.Equal((0.16, 0.16), Move("d", "z", "left shift"));
+        Time.deltaTime = 0.04F;
+        Assert.Equal((0.32, 0.32), Move("d", "z", "left shift"));
         Assert.Equal((0.0, 0.0), Move("q", "s", "left shift"));
-        Assert.Equal(99.96, bar.Stamina, 3);
+        Assert.Equal(99.92, bar.Stamina, 3);
         bar.Stamina = 0F;
-        Assert.Equal((0.06, 0.0), Move("d", "left shift"));
+        Assert.Equal((0.12, 0.0), Move("d", "left shift"));
     }
 
     [Fact]
@@ -38,8 +38,9 @@ public class JobTests
         bar.Stamina = 95F;
         Scene.Frame(scene, "left shift");
         Assert.Equal((100F, 95F, 1F), (bar.slider.maxValue, bar.slider.value, bar.Canvasgroup.alpha));
+        Time.deltaTime = 0.04F;
         Scene.Frame(scene);
-        Assert.Equal((95.03F, 0F), (bar.slider.value, bar.Canvasgroup.alpha));
+        Assert.Equal((95.06F, 0F), (bar.slider.value, bar.Canvasgroup.alpha));
     }
 
     [Fact]

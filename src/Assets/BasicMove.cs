@@ -23,7 +23,7 @@ public partial class BasicMove : MonoBehaviour
             if (Input.GetKey("left shift") && Stamina.Stamina > 0F)
             {
                 PlayerTransform.Translate(Vector2.right * Time.deltaTime * sprint);
-                Stamina.Stamina = Stamina.Stamina - 0.01F;
+                Stamina.Stamina = Stamina.Stamina - Time.deltaTime * 0.5F;
             }
         }
 
@@ -33,7 +33,7 @@ public partial class BasicMove : MonoBehaviour
             if (Input.GetKey("left shift") && Stamina.Stamina > 0F)
             {
                 PlayerTransform.Translate(Vector2.up * Time.deltaTime * sprint);
-                Stamina.Stamina = Stamina.Stamina - 0.01F;
+                Stamina.Stamina = Stamina.Stamina - Time.deltaTime * 0.5F;
             }
         }
 
@@ -43,7 +43,7 @@ public partial class BasicMove : MonoBehaviour
             if (Input.GetKey("left shift") && Stamina.Stamina > 0F)
             {
                 PlayerTransform.Translate(Vector2.left * Time.deltaTime * sprint);
-                Stamina.Stamina = Stamina.Stamina - 0.01F;
+                Stamina.Stamina = Stamina.Stamina - Time.deltaTime * 0.5F;
             }
         }
         
@@ -53,13 +53,13 @@ public partial class BasicMove : MonoBehaviour
             if (Input.GetKey("left shift") && Stamina.Stamina > 0F)
             {
                 PlayerTransform.Translate(Vector2.down * Time.deltaTime * sprint);
-                Stamina.Stamina = Stamina.Stamina - 0.01F;
+                Stamina.Stamina = Stamina.Stamina - Time.deltaTime * 0.5F;
             }
         }
 
         if (Stamina.Stamina < 100F && !Input.GetKey("left shift"))
         {
-            Stamina.Stamina = Stamina.Stamina + 0.03F;
+            Stamina.Stamina = Stamina.Stamina + Time.deltaTime * 1.5F;
         }
 
 
