@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class BasicMove : MonoBehaviour
+public class BasicMove : MonoBehaviour
 {
     public int speed = 3;
     public int sprint = 5;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class HealthBar : MonoBehaviour
+public class HealthBar : MonoBehaviour
 {
     public Slider slider;
     public float Health = 100F;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public partial class HelpMenu : MonoBehaviour
+public class HelpMenu : MonoBehaviour
 {
     public CanvasGroup CanvasGroup;
 

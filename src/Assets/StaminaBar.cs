@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class StaminaBar : MonoBehaviour
+public class StaminaBar : MonoBehaviour
 {
     public Slider slider;
     public CanvasGroup Canvasgroup;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class TextScipt : MonoBehaviour
+public class TextScipt : MonoBehaviour
 {
     public CanvasGroup CanvasGroup;
     public Text text;
