@@ -77,5 +77,3 @@ namespace UnityEngine.UI
         public string text;
     }
 }
-
-namespace UnityEngine.SceneManagement { }
